@@ -1,0 +1,13 @@
+using CommandProcessor;
+
+namespace VisualizationContext.Messages.CommandResults {
+    public class LoadDefaultTreeResult : CommandResult {
+        public TreeDescription TreeDescription {
+            get;
+        }
+
+        public LoadDefaultTreeResult(TreeDescription treeDescriptions) {
+            this.TreeDescription = treeDescriptions;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VisualizationContext.Messages {
+    /// <summary>
+    /// Where RAM is allocated.
+    /// </summary>
+    public enum RamStorageType {
+        System,
+        External
+    }
+}
