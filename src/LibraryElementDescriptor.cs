@@ -30,10 +30,10 @@ namespace VisualizationContext.Messages {
             get;
         }
 
-        public LibraryElementDescriptor(Image iconImage, Image thumbnailImage, string libraryELementTitle, string libraryElementDescription, ICloneable prototype) {
+        public LibraryElementDescriptor(Image iconImage, Image thumbnailImage, string libraryElementTitle, string libraryElementDescription, ICloneable prototype) {
             this.IconImage = iconImage;
             this.ThumbnailImage = thumbnailImage;
-            this.LibraryELementTitle = libraryELementTitle;
+            this.LibraryELementTitle = libraryElementTitle;
             this.LibraryElementDescription = libraryElementDescription;
             this.Prototype = prototype;
         }

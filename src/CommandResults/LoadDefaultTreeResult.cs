@@ -6,8 +6,8 @@ namespace VisualizationContext.Messages.CommandResults {
             get;
         }
 
-        public LoadDefaultTreeResult(TreeDescription treeDescriptions) {
-            this.TreeDescription = treeDescriptions;
+        public LoadDefaultTreeResult(TreeDescription treeDescription) {
+            this.TreeDescription = treeDescription;
         }
     }
 }

@@ -14,8 +14,8 @@ namespace VisualizationContext.Messages.Events {
 
         private readonly TargetPath _path;
 
-        public ElementPropertyPathChangedEvent(Guid pripertyUniqueId, TargetPath path) {
-            this.TargetUniqueId = pripertyUniqueId;
+        public ElementPropertyPathChangedEvent(Guid targetUniqueId, TargetPath path) {
+            this.TargetUniqueId = targetUniqueId;
             this._path = path;
         }
 
